@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine: the namespace src/Enemy.cs names.
+namespace UnityEngine.Animations;
