@@ -1,5 +1,4 @@
-// Plays the Unity editor's part: builds the scene, then runs a frame of 0.1 s for each line of input,
-// the keys held in it (W A S D walk, F punches).
+// Plays the Unity editor's part: builds the scene and runs a frame for each line of input.
 using System;
 using UnityEngine;
 

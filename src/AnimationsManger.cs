@@ -7,6 +7,7 @@ public class AnimationsManger : MonoBehaviour
     public float PressF;
     public GameObject Punch;
     public bool IsPunching;
+    bool IsResetting;
 
     void Start()
     {
@@ -14,8 +15,9 @@ public class AnimationsManger : MonoBehaviour
     }
     void Update()
     {
-        if (PressF == 3)
+        if (PressF == 3 && !IsResetting)
         {
+            IsResetting = true;
             StartCoroutine(ResetCombo());
         }
         anim.SetFloat("FightSkill", PressF);
@@ -46,5 +48,6 @@ public class AnimationsManger : MonoBehaviour
     {
         yield return new WaitForSeconds(0.45f);
         PressF = 0;
+        IsResetting = false;
     }
 }
