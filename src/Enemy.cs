@@ -5,7 +5,7 @@ public class Enemy : MonoBehaviour
 {
     public Transform Pt;
     public float EnemySpeed;
-    bool IsRunnig = true;
+    bool IsRunning = true;
     void Start()
     {
 
@@ -14,7 +14,7 @@ public class Enemy : MonoBehaviour
     {
         transform.LookAt(Pt.position);
       
-        if (IsRunnig == true)
+        if (IsRunning == true)
         {
             transform.position = Vector3.Lerp(transform.position, Pt.position, EnemySpeed * Time.deltaTime);
         }
